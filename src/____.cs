@@ -120,9 +120,12 @@ namespace 折旧工具
                     decimal 税收折旧 = (decimal)DT.Rows[i]["税收加速折旧额"];
                     decimal 会计折旧 = (decimal)DT.Rows[i]["会计_正常折旧额"];
                     DT.Rows[i]["加速折旧优惠统计额"] = Math.Round(税收折旧 - 会计折旧, 2);
-                    decimal 正常 = (decimal)DTMX.Rows[i]["正常折旧额"];
-                    decimal 加速 = (decimal)DTMX.Rows[i]["加速折旧额"];
-                    DTMX.Rows[i]["优惠统计额"] = Math.Round(加速 - 正常, 2);
+                    for (int j = i * 4; j < (i * 4) + 4; j++)
+                    {
+                        decimal 正常 = (decimal)DTMX.Rows[j]["正常折旧额"];
+                        decimal 加速 = (decimal)DTMX.Rows[j]["加速折旧额"];
+                        DTMX.Rows[j]["优惠统计额"] = Math.Round(加速 - 正常, 2);
+                    }
                 }
 
             }
