@@ -18,9 +18,11 @@ namespace 折旧工具
 
         private void btnZJ_Click(object sender, EventArgs e)
         {
-            FormGDZC frm = new FormGDZC();
-            frm.WindowState = FormWindowState.Maximized;
-            frm.ShowDialog();
+            using (FormGDZC frm = new FormGDZC())
+            {
+                frm.WindowState = FormWindowState.Maximized;
+                frm.ShowDialog();
+            }
         }
     }
 }
