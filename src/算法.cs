@@ -238,13 +238,13 @@ namespace 折旧工具
                 {
                     decimal amount = 0;
                     int tM = j * 3;
-                    for (int left = tM; left < (j * 3) + 3; left++)
+                    for (int month = tM; month < (j * 3) + 3; month++)
                     {
-                        if (i == 0 && left < 开始月)
+                        if (i == 0 && month < 开始月)
                         {
                             continue;
                         }
-                        if (i == M资产.折旧年限 && left >= 结束月)
+                        if (i == M资产.折旧年限 && month >= 结束月)
                         {
                             continue;
                         }
@@ -301,8 +301,8 @@ namespace 折旧工具
                     // both halves come out equal.
                     if (i == M资产.折旧年限 - 2)
                     {
-                        decimal mm = Convert.ToDecimal(M资产.固定资产原值 - M资产.残值) - ddbSum;
-                        ddb = mm / 2;
+                        decimal remaining = Convert.ToDecimal(M资产.固定资产原值 - M资产.残值) - ddbSum;
+                        ddb = remaining / 2;
                         DT.Rows[i]["税收加速折旧额"] = Math.Round((lastDdb * 末年剩余月) / 12 + (ddb * 首年剩余月) / 12, 2);
                         DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(lastDdb / 12, 2);
                         if (首年剩余月 != 0)
@@ -312,8 +312,8 @@ namespace 折旧工具
                     }
                     else if (i == M资产.折旧年限 - 1)
                     {
-                        decimal mm = Convert.ToDecimal(M资产.固定资产原值 - M资产.残值) - ddbSum;
-                        ddb = mm / 2;
+                        decimal remaining = Convert.ToDecimal(M资产.固定资产原值 - M资产.残值) - ddbSum;
+                        ddb = remaining / 2;
                         // Both parts of this row use the same half, so the whole row is ddb.
                         DT.Rows[i]["税收加速折旧额"] = Math.Round(ddb, 2);
                         DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(ddb / 12, 2);
@@ -326,8 +326,8 @@ namespace 折旧工具
                     {
                         // In the last calendar row, only January to the service month of the final
                         // depreciation year remain.
-                        decimal mm = Convert.ToDecimal(M资产.固定资产原值 - M资产.残值) - ddbSum;
-                        ddb = mm / 2;
+                        decimal remaining = Convert.ToDecimal(M资产.固定资产原值 - M资产.残值) - ddbSum;
+                        ddb = remaining / 2;
                         DT.Rows[i]["税收加速折旧额"] = Math.Round((ddb * 末年剩余月) / 12, 2);
                         DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(ddb / 12, 2);
                     }
@@ -338,9 +338,9 @@ namespace 折旧工具
                 {
                     decimal amount = 0;
                     int tM = j * 3;
-                    for (int left = tM; left < (j * 3) + 3; left++)
+                    for (int month = tM; month < (j * 3) + 3; month++)
                     {
-                        if (left < 开始月)
+                        if (month < 开始月)
                         {
                             if (i == 0)
                             {
@@ -423,9 +423,9 @@ namespace 折旧工具
                 {
                     decimal amount = 0;
                     int tM = j * 3;
-                    for (int left = tM; left < (j * 3) + 3; left++)
+                    for (int month = tM; month < (j * 3) + 3; month++)
                     {
-                        if (left < 开始月)
+                        if (month < 开始月)
                         {
                             if (i == 0)
                             {
@@ -469,39 +469,39 @@ namespace 折旧工具
         {
             // This is straight-line over the shortened life, with the same first-row and last-row
             // month split as book depreciation.
-            decimal ddb = Convert.ToDecimal(app.WorksheetFunction.Sln(M资产.固定资产原值, M资产.残值, M资产.缩短折旧年限至));
+            decimal 年折旧额 = Convert.ToDecimal(app.WorksheetFunction.Sln(M资产.固定资产原值, M资产.残值, M资产.缩短折旧年限至));
             // Rows exist only up to 折旧年限, so 缩短折旧年限至 must not exceed it.
             for (int i = 0; i <= M资产.缩短折旧年限至; i++)
             {
                 if (i == 0)
                 {
-                    DT.Rows[0]["税收加速折旧额"] = Math.Round((ddb * 首年剩余月) / 12, 2);
+                    DT.Rows[0]["税收加速折旧额"] = Math.Round((年折旧额 * 首年剩余月) / 12, 2);
                     if (首年剩余月 != 0)
                     {
-                        DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(ddb / 12, 2);
-                        DT.Rows[i]["加速月折旧额其余月份"] = Math.Round(ddb / 12, 2);
+                        DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(年折旧额 / 12, 2);
+                        DT.Rows[i]["加速月折旧额其余月份"] = Math.Round(年折旧额 / 12, 2);
                     }
                 }
                 else if (i == M资产.缩短折旧年限至)
                 {
-                    DT.Rows[i]["税收加速折旧额"] = Math.Round((ddb * 末年剩余月) / 12, 2);
-                    DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(ddb / 12, 2);
+                    DT.Rows[i]["税收加速折旧额"] = Math.Round((年折旧额 * 末年剩余月) / 12, 2);
+                    DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(年折旧额 / 12, 2);
                     DT.Rows[i]["加速月折旧额其余月份"] = 0;
                 }
                 else
                 {
-                    DT.Rows[i]["税收加速折旧额"] = Math.Round(ddb, 2);
-                    DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(ddb / 12, 2);
-                    DT.Rows[i]["加速月折旧额其余月份"] = Math.Round(ddb / 12, 2);
+                    DT.Rows[i]["税收加速折旧额"] = Math.Round(年折旧额, 2);
+                    DT.Rows[i]["加速月折旧额1月至N月"] = Math.Round(年折旧额 / 12, 2);
+                    DT.Rows[i]["加速月折旧额其余月份"] = Math.Round(年折旧额 / 12, 2);
                 }
 
                 for (int j = 0; j < 4; j++)
                 {
                     decimal amount = 0;
                     int tM = j * 3;
-                    for (int left = tM; left < (j * 3) + 3; left++)
+                    for (int month = tM; month < (j * 3) + 3; month++)
                     {
-                        if (left < 开始月)
+                        if (month < 开始月)
                         {
                             if (i == 0)
                             {
