@@ -237,8 +237,7 @@ namespace 折旧工具
                 for (int j = 0; j < 4; j++)
                 {
                     decimal amount = 0;
-                    int tM = j * 3;
-                    for (int month = tM; month < (j * 3) + 3; month++)
+                    for (int month = j * 3; month < (j * 3) + 3; month++)
                     {
                         if (i == 0 && month < 开始月)
                         {
@@ -337,8 +336,7 @@ namespace 折旧工具
                 for (int j = 0; j < 4; j++)
                 {
                     decimal amount = 0;
-                    int tM = j * 3;
-                    for (int month = tM; month < (j * 3) + 3; month++)
+                    for (int month = j * 3; month < (j * 3) + 3; month++)
                     {
                         if (month < 开始月)
                         {
@@ -422,8 +420,7 @@ namespace 折旧工具
                 for (int j = 0; j < 4; j++)
                 {
                     decimal amount = 0;
-                    int tM = j * 3;
-                    for (int month = tM; month < (j * 3) + 3; month++)
+                    for (int month = j * 3; month < (j * 3) + 3; month++)
                     {
                         if (month < 开始月)
                         {
@@ -498,8 +495,7 @@ namespace 折旧工具
                 for (int j = 0; j < 4; j++)
                 {
                     decimal amount = 0;
-                    int tM = j * 3;
-                    for (int month = tM; month < (j * 3) + 3; month++)
+                    for (int month = j * 3; month < (j * 3) + 3; month++)
                     {
                         if (month < 开始月)
                         {
@@ -538,7 +534,7 @@ namespace 折旧工具
             }
             // Once the shortened life ends, tax depreciation is 0, so each quarter's gap is minus
             // the book amount.
-            int endIndex = Convert.ToInt16(M资产.缩短折旧年限至)+1;
+            int endIndex = M资产.缩短折旧年限至 + 1;
             for (int i = endIndex; i <= M资产.折旧年限; i++)
             {
                 for (int j = 0; j < 4; j++)
